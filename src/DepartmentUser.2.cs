@@ -1,0 +1,15 @@
+using Evrerel.OA;
+
+namespace Evrerel.OA.Identity
+{
+    /// <summary>
+    /// Closes the generic department record over SystemUser so it can be used without naming the
+    /// account type.
+    /// </summary>
+    public class DepartmentUser : DepartmentUser<SystemUser>
+    {
+        public DepartmentUser()
+        {
+        }
+    }
+}

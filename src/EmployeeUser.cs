@@ -1,0 +1,8 @@
+using Evrerel.OA.HR;
+
+namespace Evrerel.OA.Identity;
+
+/// <summary>
+/// 雇员用户
+/// </summary>
+public class EmployeeUser : EmployeeUser<SystemUser>;
