@@ -6,7 +6,7 @@ namespace Evrerel.OA.Identity
     /// Closes the generic department record over SystemUser so it can be used without naming the
     /// account type.
     /// </summary>
-    public class DepartmentUser : DepartmentUser<SystemUser>
+    public partial class DepartmentUser : DepartmentUser<SystemUser>
     {
         public DepartmentUser()
         {

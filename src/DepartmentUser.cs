@@ -3,7 +3,7 @@ namespace Evrerel.OA.Identity;
 /// <summary>
 /// Closes the generic department type over SystemUser so departments reference sign-in accounts.
 /// </summary>
-public class DepartmentUser : DepartmentUser<SystemUser>
+public partial class DepartmentUser : DepartmentUser<SystemUser>
 {
 
 }

@@ -6,7 +6,7 @@ namespace Evrerel.OA.Identity
     /// Closes the generic employee record over SystemUser so it can be used without naming the
     /// account type.
     /// </summary>
-    public class EmployeeUser : EmployeeUser<SystemUser>
+    public partial class EmployeeUser : EmployeeUser<SystemUser>
     {
         public EmployeeUser()
         {

@@ -5,4 +5,4 @@ namespace Evrerel.OA.Identity;
 /// <summary>
 /// 雇员用户
 /// </summary>
-public class EmployeeUser : EmployeeUser<SystemUser>;
+public partial class EmployeeUser : EmployeeUser<SystemUser>;
